@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace NestedCollectionWPFSample
+{
+    public partial class App : Application
+    {
+    }
+}
