@@ -1,0 +1,10 @@
+using System;
+
+namespace NestedCollectionWPFSample
+{
+    public class Sale
+    {
+        public double YValue { get; set; }
+        public DateTime Date { get; set; }
+    }
+}
